@@ -147,11 +147,11 @@ namespace MenuMain
 
         public void btnDangNhapToolStipItem_Click(object sender, EventArgs e)
         {
-            dn = new FrmDangNhap();
             lblTitle.Visible = false;
 
             if (!CheckExistForm("FrmDangNhap"))
             {
+                dn = new FrmDangNhap();
                 // The form must be an MDI container before any MdiParent is assigned to it, or the
                 // assignment throws.
                 this.IsMdiContainer = true;
@@ -193,11 +193,11 @@ namespace MenuMain
         {
             try
             {
-                // The path is built from the current working directory, not the executable's
-                // folder. A missing file or a missing file association both end up in the handlers
+                // The path is built from the executable's folder, not the current working
+                // directory. A missing file or a missing file association both end up in the handlers
                 // below.
                 Process.Start(Path.Combine(
-                System.IO.Directory.GetCurrentDirectory(),
+                Application.StartupPath,
                 "Slide 1.fpf"));
             }
             catch (System.ComponentModel.Win32Exception)
@@ -218,7 +218,6 @@ namespace MenuMain
         private void TSMnItHSNV_Click(object sender, EventArgs e)
         {
             lblTitle.Visible = false;
-            dn = new FrmDangNhap();
             if (CheckExistForm("frmThongTinNV") == false)
             {
                 // đóng các form
@@ -333,7 +332,7 @@ namespace MenuMain
             try
             {
                 Process.Start(Path.Combine(
-                System.IO.Directory.GetCurrentDirectory(),
+                Application.StartupPath,
                 "Tai lieu gioi thieu ve phan mem"));
             }
             catch (System.ComponentModel.Win32Exception)

@@ -1,0 +1,26 @@
+CREATE DATABASE IF NOT EXISTS qlbanhang CHARACTER SET utf8mb4 COLLATE utf8mb4_unicode_ci;
+CREATE USER IF NOT EXISTS 'qlbh'@'localhost' IDENTIFIED BY 'qlbh';
+GRANT ALL PRIVILEGES ON qlbanhang.* TO 'qlbh'@'localhost';
+USE qlbanhang;
+
+CREATE TABLE IF NOT EXISTS NhanVien (
+    Email VARCHAR(100) NOT NULL PRIMARY KEY,
+    TenNV VARCHAR(100) NOT NULL,
+    VaiTro INT NOT NULL,
+    MatKhau VARCHAR(100) COLLATE utf8mb4_bin NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS SanPham (
+    MaSP VARCHAR(20) NOT NULL PRIMARY KEY,
+    TenSP VARCHAR(100) NOT NULL,
+    SoLuong INT NOT NULL,
+    DonGia DECIMAL(18, 2) NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS KhachHang (
+    DienThoai VARCHAR(20) NOT NULL PRIMARY KEY,
+    TenKH VARCHAR(100) NOT NULL,
+    DiaChi VARCHAR(200)
+);
+
+INSERT IGNORE INTO NhanVien VALUES ('admin@qlbh.vn', 'Quản Trị', 1, 'admin');
