@@ -32,7 +32,7 @@ namespace MenuMain.Tests
             Assert.False(Ui.Menu(main, 0, 0).Enabled);
             main.Close();
         }
-    
+
         [Fact]
         public void SignIn_RefusesAnEmptyFieldOrAWrongPassword()
         {
