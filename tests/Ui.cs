@@ -10,7 +10,7 @@ namespace MenuMain.Tests
 {
     static class Ui
     {
-        public static readonly DBConnect Db = new DBConnect();
+        public static readonly DBConnect Db = new BUS_NhanVien();
 
         public static FrmMain Open()
         {

@@ -11,7 +11,7 @@ namespace BUS_QLBanHang
         /// </summary>
         private readonly string select;
 
-        public DBConnect(string select = null)
+        public DBConnect(string select)
         {
             this.select = select;
         }
