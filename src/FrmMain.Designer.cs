@@ -74,7 +74,8 @@ namespace MenuMain
             // 
             this.TSMnItDX.Image = global::MenuMain.Properties.Resources.logout;
             this.TSMnItDX.Name = "TSMnItDX";
-            this.TSMnItDX.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X)));
+            this.TSMnItDX.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) 
+            | System.Windows.Forms.Keys.X)));
             this.TSMnItDX.Size = new System.Drawing.Size(258, 26);
             this.TSMnItDX.Text = "Đăng Xuất";
             this.TSMnItDX.Click += new System.EventHandler(this.DangXuatToolStipItem_Click);
@@ -183,7 +184,7 @@ namespace MenuMain
             this.TSMnItthongtinNv.AutoSize = true;
             this.TSMnItthongtinNv.BackColor = System.Drawing.SystemColors.ControlLightLight;
             this.TSMnItthongtinNv.ForeColor = System.Drawing.Color.Blue;
-            this.TSMnItthongtinNv.Location = new System.Drawing.Point(1295, 5);
+            this.TSMnItthongtinNv.Location = new System.Drawing.Point(1000, 5);
             this.TSMnItthongtinNv.Name = "TSMnItthongtinNv";
             this.TSMnItthongtinNv.Size = new System.Drawing.Size(12, 17);
             this.TSMnItthongtinNv.TabIndex = 1;

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using BUS_QLBanHang;
 using DTO_QLBanHang;
@@ -58,6 +59,14 @@ namespace MenuMain.Tests
             Ui.SignIn(main, "admin@qlbh.vn", "admin");
             Ui.Menu(main, 1, 0).PerformClick();
             Ui.Menu(main, 1, 2).PerformClick();
+            DataGridView dgv = (DataGridView)main.ActiveMdiChild.Controls["dgvDanhMuc"];
+            Ui.Click(main.ActiveMdiChild, "btnThem");
+            dgv.CurrentCell = dgv.Rows[0].Cells[0];
+            dgv.BeginEdit(true);
+            Message cut = Message.Create(dgv.EditingControl.Handle, 0x100, (IntPtr)(Keys.Control | Keys.X), IntPtr.Zero);
+            dgv.EditingControl.PreProcessMessage(ref cut);
+            Assert.Equal(1, FrmMain.seesion);
+            Assert.Equal(2, main.MdiChildren.Length);
 
             Ui.Menu(main, 0, 1).PerformClick();
 
