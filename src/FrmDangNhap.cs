@@ -33,7 +33,7 @@ namespace MenuMain
                 return;
             }
             FrmMain.mail = nv.Email;
-            FrmMain.seesion = 1;
+            FrmMain.session = 1;
             this.Close();
         }
     }

@@ -15,7 +15,7 @@ namespace MenuMain
         /// <summary>
         /// 1 means signed in; ResetValues treats any other value as signed out.
         /// </summary>
-        public static int seesion = 0;
+        public static int session = 0;
         /// <summary>
         /// When 1, the next FrmMain_Load clears the employee menu text once and then resets this
         /// flag.
@@ -36,7 +36,7 @@ namespace MenuMain
 
         private void ResetValues()
         {
-            if (seesion == 1)
+            if (session == 1)
             {
                 TSMnItthongtinNv.Text = "Chào " + mail;
                 TSMnItNV.Visible = true;
@@ -158,7 +158,7 @@ namespace MenuMain
                 dn.MdiParent = this;
                 dn.Show();
                 // Closing the login screen re-runs FrmMain_Load, so the menus pick up whatever
-                // seesion value the login left behind.
+                // session value the login left behind.
                 dn.FormClosed += new FormClosedEventHandler(FrmDangNhap_FormClosed);
             }
             else
@@ -175,7 +175,7 @@ namespace MenuMain
         private void DangXuatToolStipItem_Click(object sender, EventArgs e)
         {
             // Cleared before ResetValues so that the signed-out branch runs.
-            seesion = 0;
+            session = 0;
             TSMnItthongtinNv.Text = null;
             ResetValues();
 
@@ -183,7 +183,7 @@ namespace MenuMain
             foreach (Form childForm in this.MdiChildren)
             {
                 // MdiChildren returns a copy, so closing while looping is fine. Each close can
-                // also re-run FrmMain_Load through the FormClosed handlers, which now sees seesion
+                // also re-run FrmMain_Load through the FormClosed handlers, which now sees session
                 // 0.
                 childForm.Close();
             }

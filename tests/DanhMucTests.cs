@@ -102,7 +102,7 @@ namespace MenuMain.Tests
             Ui.Menu(main, 0, 1).PerformClick();
 
             Ui.SignIn(main, "moi@test.vn", "mk");
-            Assert.Equal(1, FrmMain.seesion);
+            Assert.Equal(1, FrmMain.session);
             Assert.False(Ui.Menu(main, 1, 1).Available);
 
             Ui.Menu(main, 0, 1).PerformClick();
@@ -112,7 +112,7 @@ namespace MenuMain.Tests
             Assert.Equal(0, Save(dgv));
             Ui.Menu(main, 0, 1).PerformClick();
             Assert.Equal(1, Ui.Answer(DialogResult.OK, () => Ui.SignIn(main, "moi@test.vn", "mk")));
-            Assert.Equal(0, FrmMain.seesion);
+            Assert.Equal(0, FrmMain.session);
         }
 
         [Fact]

@@ -24,7 +24,7 @@ namespace MenuMain.Tests
 
             Ui.SignIn(main, email, password);
 
-            Assert.Equal(1, FrmMain.seesion);
+            Assert.Equal(1, FrmMain.session);
             Assert.Equal(email, FrmMain.mail);
             Assert.Empty(main.MdiChildren);
             Assert.True(Ui.Menu(main, 1, 0).OwnerItem.Available);
@@ -46,7 +46,7 @@ namespace MenuMain.Tests
             Ui.Type(dn, "txtMatKhau", "ADMIN");
             Assert.Equal(1, Ui.Answer(DialogResult.OK, () => Ui.Click(dn, "btnDangNhap")));
 
-            Assert.Equal(0, FrmMain.seesion);
+            Assert.Equal(0, FrmMain.session);
             Assert.False(dn.IsDisposed);
             Assert.True(Ui.Menu(main, 0, 0).Enabled);
             main.Close();
@@ -65,12 +65,12 @@ namespace MenuMain.Tests
             dgv.BeginEdit(true);
             Message cut = Message.Create(dgv.EditingControl.Handle, 0x100, (IntPtr)(Keys.Control | Keys.X), IntPtr.Zero);
             dgv.EditingControl.PreProcessMessage(ref cut);
-            Assert.Equal(1, FrmMain.seesion);
+            Assert.Equal(1, FrmMain.session);
             Assert.Equal(2, main.MdiChildren.Length);
 
             Ui.Menu(main, 0, 1).PerformClick();
 
-            Assert.Equal(0, FrmMain.seesion);
+            Assert.Equal(0, FrmMain.session);
             Assert.Empty(main.MdiChildren);
             Assert.False(Ui.Menu(main, 1, 0).OwnerItem.Available);
             Assert.False(Ui.Menu(main, 0, 2).Available);
@@ -103,7 +103,7 @@ namespace MenuMain.Tests
 
             Assert.True(doiMK.IsDisposed);
             Assert.Equal("0", new BUS_NhanVien().VaiTro(new DTO_NhanVien("nv@test.vn", "moi")));
-            Assert.Equal(1, FrmMain.seesion);
+            Assert.Equal(1, FrmMain.session);
             Assert.True(Ui.Menu(main, 1, 0).OwnerItem.Available);
             Assert.False(Ui.Menu(main, 1, 1).Available);
             main.Close();

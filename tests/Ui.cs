@@ -14,7 +14,7 @@ namespace MenuMain.Tests
 
         public static FrmMain Open()
         {
-            FrmMain.seesion = 0;
+            FrmMain.session = 0;
             FrmMain main = new FrmMain();
             main.Show();
             return main;
