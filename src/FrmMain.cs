@@ -103,7 +103,7 @@ namespace MenuMain
         /// Active lại child Form
         /// </summary>
         /// <param name="name">Tên form</param>
-        private void AtiveChildForm(String name)
+        private void ActivateChildForm(String name)
         {
             foreach (Form f in this.MdiChildren)
             {
@@ -162,7 +162,7 @@ namespace MenuMain
                 dn.FormClosed += new FormClosedEventHandler(FrmDangNhap_FormClosed);
             }
             else
-                AtiveChildForm("FrmDangNhap");
+                ActivateChildForm("FrmDangNhap");
         }
 
         private void FrmDangNhap_FormClosed(object sender, FormClosedEventArgs e)
@@ -234,7 +234,7 @@ namespace MenuMain
 
             }
             else
-                AtiveChildForm("frmThongTinNV");
+                ActivateChildForm("frmThongTinNV");
         }
 
         private void SanPhamToolStripMenuItem_Click(object sender, EventArgs e)
@@ -250,7 +250,7 @@ namespace MenuMain
                 fmSp.FormClosed += new FormClosedEventHandler(FrmSanPham_FormClosed);
             }
             else
-                AtiveChildForm("FrmSanPham");
+                ActivateChildForm("FrmSanPham");
            
         }
         private void FrmSanPham_FormClosed(object sender, FormClosedEventArgs e)
@@ -272,7 +272,7 @@ namespace MenuMain
                 fmNV.FormClosed += new FormClosedEventHandler(FrmNV_FormClosed);
             }
             else
-                AtiveChildForm("FrmNV");
+                ActivateChildForm("FrmNV");
 
         }
 
@@ -294,7 +294,7 @@ namespace MenuMain
                 fmKh.FormClosed += new FormClosedEventHandler(FrmKhachHang_FormClosed);
             }
             else
-                AtiveChildForm("FrmKhachHang");
+                ActivateChildForm("FrmKhachHang");
 
            
         }
@@ -318,7 +318,7 @@ namespace MenuMain
                 fmTkSp.FormClosed += new FormClosedEventHandler(FrmThongKe_FormClosed);
             }
             else
-                AtiveChildForm("FrmThongKe");
+                ActivateChildForm("FrmThongKe");
         }
 
         private void FrmThongKe_FormClosed(object sender, FormClosedEventArgs e)
