@@ -68,7 +68,7 @@ namespace MenuMain
             this.TSMnItDN.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D)));
             this.TSMnItDN.Size = new System.Drawing.Size(258, 26);
             this.TSMnItDN.Text = "Đăng Nhập";
-            this.TSMnItDN.Click += new System.EventHandler(this.btnDangNhapToolStipItem_Click);
+            this.TSMnItDN.Click += new System.EventHandler(this.btnDangNhapToolStripItem_Click);
             // 
             // TSMnItDX
             // 
@@ -78,7 +78,7 @@ namespace MenuMain
             | System.Windows.Forms.Keys.X)));
             this.TSMnItDX.Size = new System.Drawing.Size(258, 26);
             this.TSMnItDX.Text = "Đăng Xuất";
-            this.TSMnItDX.Click += new System.EventHandler(this.DangXuatToolStipItem_Click);
+            this.TSMnItDX.Click += new System.EventHandler(this.DangXuatToolStripItem_Click);
             // 
             // TSMnItHSNV
             // 

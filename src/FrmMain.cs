@@ -145,7 +145,7 @@ namespace MenuMain
         }
 
 
-        public void btnDangNhapToolStipItem_Click(object sender, EventArgs e)
+        public void btnDangNhapToolStripItem_Click(object sender, EventArgs e)
         {
             lblTitle.Visible = false;
 
@@ -172,7 +172,7 @@ namespace MenuMain
             FrmMain_Load(sender, e);
         }
 
-        private void DangXuatToolStipItem_Click(object sender, EventArgs e)
+        private void DangXuatToolStripItem_Click(object sender, EventArgs e)
         {
             // Cleared before ResetValues so that the signed-out branch runs.
             session = 0;
