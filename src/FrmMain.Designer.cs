@@ -31,7 +31,7 @@ namespace MenuMain
             this.TSMnItHD = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMnItHDSD = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMnItGTPM = new System.Windows.Forms.ToolStripMenuItem();
-            this.TSMnItthongtinNv = new System.Windows.Forms.Label();
+            this.lblThongTinNV = new System.Windows.Forms.Label();
             this.lblTitle = new System.Windows.Forms.Label();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -179,16 +179,16 @@ namespace MenuMain
             this.TSMnItGTPM.Text = "Giới Thiệu Phần Mềm";
             this.TSMnItGTPM.Click += new System.EventHandler(this.GioiThieuPMToolStripMenuItem_Click);
             // 
-            // TSMnItthongtinNv
+            // lblThongTinNV
             // 
-            this.TSMnItthongtinNv.AutoSize = true;
-            this.TSMnItthongtinNv.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.TSMnItthongtinNv.ForeColor = System.Drawing.Color.Blue;
-            this.TSMnItthongtinNv.Location = new System.Drawing.Point(1000, 5);
-            this.TSMnItthongtinNv.Name = "TSMnItthongtinNv";
-            this.TSMnItthongtinNv.Size = new System.Drawing.Size(12, 17);
-            this.TSMnItthongtinNv.TabIndex = 1;
-            this.TSMnItthongtinNv.Text = " ";
+            this.lblThongTinNV.AutoSize = true;
+            this.lblThongTinNV.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.lblThongTinNV.ForeColor = System.Drawing.Color.Blue;
+            this.lblThongTinNV.Location = new System.Drawing.Point(1000, 5);
+            this.lblThongTinNV.Name = "lblThongTinNV";
+            this.lblThongTinNV.Size = new System.Drawing.Size(12, 17);
+            this.lblThongTinNV.TabIndex = 1;
+            this.lblThongTinNV.Text = " ";
             // 
             // lblTitle
             // 
@@ -211,7 +211,7 @@ namespace MenuMain
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.ClientSize = new System.Drawing.Size(1211, 660);
             this.Controls.Add(this.lblTitle);
-            this.Controls.Add(this.TSMnItthongtinNv);
+            this.Controls.Add(this.lblThongTinNV);
             this.Controls.Add(this.menuStrip1);
             this.DoubleBuffered = true;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -229,7 +229,7 @@ namespace MenuMain
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem TSMnItHT;
         private System.Windows.Forms.ToolStripMenuItem TSMnItDM;
-        private System.Windows.Forms.Label TSMnItthongtinNv;
+        private System.Windows.Forms.Label lblThongTinNV;
         private System.Windows.Forms.ToolStripMenuItem TSMnItDN;
         private System.Windows.Forms.ToolStripMenuItem TSMnItDX;
         private System.Windows.Forms.ToolStripMenuItem TSMnItHSNV;

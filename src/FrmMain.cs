@@ -38,7 +38,7 @@ namespace MenuMain
         {
             if (session == 1)
             {
-                TSMnItthongtinNv.Text = "Chào " + mail;
+                lblThongTinNV.Text = "Chào " + mail;
                 TSMnItNV.Visible = true;
                 TSMnItDM.Visible = true;
                 TSMnItDX.Enabled = true;
@@ -176,7 +176,7 @@ namespace MenuMain
         {
             // Cleared before ResetValues so that the signed-out branch runs.
             session = 0;
-            TSMnItthongtinNv.Text = null;
+            lblThongTinNV.Text = null;
             ResetValues();
 
             //Tu dong dong tat ca form chu
